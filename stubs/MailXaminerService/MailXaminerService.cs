@@ -26,7 +26,7 @@ namespace MailXaminerService
         #region Private Members
         private const string READER_COLUMN = "ReaderMD5";
         /// <summary>The number of results GetSearchResults returns when paging is asked for.</summary>
-        public const int PAGE_SIZE = 2;
+        private const int PAGE_SIZE = 2;
         private readonly object m_objLock = new object();
         private readonly Dictionary<string, DataTable> m_objTables = new Dictionary<string, DataTable>();
         private readonly Dictionary<string, SearchState> m_objSearches = new Dictionary<string, SearchState>();
