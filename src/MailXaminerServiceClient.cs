@@ -67,6 +67,7 @@ namespace MailXaminerClient
                     {
                         // This is the only place the proxy is rebuilt. If a channel faults, every
                         // other method keeps failing and logging until this runs.
+                        client.Abort();
                         client = new MailXaminerServiceReference.MailXaminerServiceClient();
                     }
                     else
