@@ -1,9 +1,7 @@
 namespace MailXaminerClient.MailXaminerServiceReference {
     
     
-    /// <summary>
-    /// GetHighlightedTokenDataContract에 대한 C# 표현식입니다.
-    /// </summary>
+    /// <remarks/>
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [global::System.Runtime.Serialization.DataContractAttribute(Name="GetHighlightedTokenDataContract", Namespace="http://schemas.datacontract.org/2004/07/MailXaminerContracts")]
@@ -118,9 +116,7 @@ namespace MailXaminerClient.MailXaminerServiceReference {
         }
     }
     
-    /// <summary>
-    /// GetAttachmentsDataContract에 대한 C# 표현식입니다.
-    /// </summary>
+    /// <remarks/>
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [global::System.Runtime.Serialization.DataContractAttribute(Name="GetAttachmentsDataContract", Namespace="http://schemas.datacontract.org/2004/07/MailXaminerContracts")]
@@ -237,9 +233,7 @@ namespace MailXaminerClient.MailXaminerServiceReference {
         }
     }
     
-    /// <summary>
-    /// GetAllCountDataContract에 대한 C# 표현식입니다.
-    /// </summary>
+    /// <remarks/>
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [global::System.Runtime.Serialization.DataContractAttribute(Name="GetAllCountDataContract", Namespace="http://schemas.datacontract.org/2004/07/MailXaminerContracts")]
@@ -370,9 +364,7 @@ namespace MailXaminerClient.MailXaminerServiceReference {
         }
     }
     
-    /// <summary>
-    /// ReadCountDataContract에 대한 C# 표현식입니다.
-    /// </summary>
+    /// <remarks/>
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [global::System.Runtime.Serialization.DataContractAttribute(Name="ReadCountDataContract", Namespace="http://schemas.datacontract.org/2004/07/MailXaminerContracts")]
@@ -500,9 +492,7 @@ namespace MailXaminerClient.MailXaminerServiceReference {
         }
     }
     
-    /// <summary>
-    /// GetAllFileMailDataContract에 대한 C# 표현식입니다.
-    /// </summary>
+    /// <remarks/>
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [global::System.Runtime.Serialization.DataContractAttribute(Name="GetAllFileMailDataContract", Namespace="http://schemas.datacontract.org/2004/07/MailXaminerContracts")]
